@@ -25,13 +25,15 @@ public class BluetoothTests
     [Fact]
     public void SettingsRoundTripOnTheWire()
     {
-        Assert.Equal(new byte[] { 0x08, 12 }, Write((int)PacketType._2Ev3));
-        Assert.Equal(new byte[] { 0x08, 1 }, Write((int)Standard.Le));
-        Assert.Equal(new byte[] { 0x08, 2 }, Write((int)TxpBurstSynchronizationType.SyncWord));
-        Assert.Equal(PacketType._2Ev3, (PacketType)Read(Write((int)PacketType._2Ev3)));
-        Assert.Equal(Standard.Le, (Standard)Read(Write((int)Standard.Le)));
-        Assert.Equal(TxpBurstSynchronizationType.SyncWord,
-            (TxpBurstSynchronizationType)Read(Write((int)TxpBurstSynchronizationType.SyncWord)));
+        var packetType = Write((int)PacketType._2Ev3);
+        var standard = Write((int)Standard.Le);
+        var burstSync = Write((int)TxpBurstSynchronizationType.SyncWord);
+        Assert.Equal(new byte[] { 0x08, 12 }, packetType);
+        Assert.Equal(new byte[] { 0x08, 1 }, standard);
+        Assert.Equal(new byte[] { 0x08, 2 }, burstSync);
+        Assert.Equal(PacketType._2Ev3, (PacketType)Read(packetType));
+        Assert.Equal(Standard.Le, (Standard)Read(standard));
+        Assert.Equal(TxpBurstSynchronizationType.SyncWord, (TxpBurstSynchronizationType)Read(burstSync));
     }
 
     [Fact]
